@@ -1,0 +1,33 @@
+// Stand-ins for the Unity engine and the rewarded-ad service.
+using System;
+using System.Collections.Generic;
+
+public class GMHZ_Show {
+	public static GMHZ_Show Instance = new();
+	public static bool IncentivizedAvailable = true;
+	public static event Action IncentivizedComplited;
+	public void ShowIncentivized() => IncentivizedComplited?.Invoke();
+}
+
+namespace UnityEngine {
+	public class MonoBehaviour {
+		public GameObject gameObject = new();
+		public void SendMessage(string name) => ((Action)Delegate.CreateDelegate(typeof(Action), this, name))();
+	}
+	public class GameObject : List<object> {
+		public T GetComponent<T>() => (T)Find(component => component is T);
+	}
+}
+
+namespace UnityEngine.UI {
+	public class Text { public string text; }
+	public class Button {
+		public bool interactable = true;
+		public UnityEvent onClick = new();
+	}
+	public class UnityEvent : List<Action> {
+		public void AddListener(Action listener) => Add(listener);
+		public void RemoveAllListeners() => Clear();
+		public void Invoke() => ForEach(listener => listener());
+	}
+}
