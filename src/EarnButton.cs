@@ -27,9 +27,14 @@ public class EarnButton : MonoBehaviour {
 	void OnDisable () {
 		
 	}
+
+	void OnDestroy () {
+		GMHZ_Show.IncentivizedComplited -= GiveReward;
+	}
 	
 	public void EarnButtonHandler()
 	{
+		GMHZ_Show.IncentivizedComplited -= GiveReward;
 		GMHZ_Show.IncentivizedComplited += GiveReward;
 		GMHZ_Show.Instance.ShowIncentivized();
 	}

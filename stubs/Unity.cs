@@ -1,12 +1,10 @@
-// Stand-ins for the Unity engine and the rewarded-ad service.
-using System;
-using System.Collections.Generic;
+// Stand-ins for Unity and the ad service.
 
 public class GMHZ_Show {
 	public static GMHZ_Show Instance = new();
-	public static bool IncentivizedAvailable = true;
+	public static bool IncentivizedAvailable;
 	public static event Action IncentivizedComplited;
-	public void ShowIncentivized() => IncentivizedComplited?.Invoke();
+	public void ShowIncentivized() { if (IncentivizedAvailable) IncentivizedComplited?.Invoke(); }
 }
 
 namespace UnityEngine {
@@ -15,7 +13,7 @@ namespace UnityEngine {
 		public void SendMessage(string name) => ((Action)Delegate.CreateDelegate(typeof(Action), this, name))();
 	}
 	public class GameObject : List<object> {
-		public T GetComponent<T>() => (T)Find(component => component is T);
+		public T GetComponent<T>() => this.OfType<T>().First();
 	}
 }
 
